@@ -101,7 +101,7 @@ namespace TabbedMailer
             // 
             // button1
             // 
-            this.button1.Image = global::TabbedMailer.Properties.Resources.Image01;
+            this.button1.Image = global::TabbedMailer.Properties.Resources.add;
             this.button1.Location = new System.Drawing.Point(324, 10);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(48, 24);

@@ -17,11 +17,11 @@ namespace TabbedMailer
             InitializeComponent();
             listView1.ListViewItemSorter = lvwColumnSorter;
 
-            imageList1.Images.Add("button_blank_blue", Properties.Resources.Image04);
-            imageList1.Images.Add("button_blank_gold", Properties.Resources.Image05);
-            imageList1.Images.Add("button_blank_green", Properties.Resources.Image06);
-            imageList1.Images.Add("button_blank_red", Properties.Resources.Image07);
-            imageList1.Images.Add("button_blank_yellow", Properties.Resources.Image08);
+            imageList1.Images.Add("button_blank_blue", Properties.Resources.button_blank_blue);
+            imageList1.Images.Add("button_blank_gold", Properties.Resources.button_blank_gold);
+            imageList1.Images.Add("button_blank_green", Properties.Resources.button_blank_green);
+            imageList1.Images.Add("button_blank_red", Properties.Resources.button_blank_red);
+            imageList1.Images.Add("button_blank_yellow", Properties.Resources.button_blank_yellow);
             for (int i = 0; i < imageList1.Images.Count; i++)
                 comboBox2.Items.Add(new ComboboxItem { Text = imageList1.Images.Keys[i], Value = i });
             comboBox2.SelectedIndex = 0;

@@ -31,7 +31,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image01 {
+        internal static global::System.Drawing.Bitmap add {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("add", resourceCulture)));
             }
@@ -41,7 +41,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image02 {
+        internal static global::System.Drawing.Bitmap arrow_down_green {
             get {
                 object obj = ResourceManager.GetObject("arrow_down_green", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
@@ -52,7 +52,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image03 {
+        internal static global::System.Drawing.Bitmap arrow_up_green {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("arrow_up_green", resourceCulture)));
             }
@@ -62,7 +62,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image04 {
+        internal static global::System.Drawing.Bitmap button_blank_blue {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("button_blank_blue", resourceCulture)));
             }
@@ -72,7 +72,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image05 {
+        internal static global::System.Drawing.Bitmap button_blank_gold {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("button_blank_gold", resourceCulture)));
             }
@@ -82,7 +82,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image06 {
+        internal static global::System.Drawing.Bitmap button_blank_green {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("button_blank_green", resourceCulture)));
             }
@@ -92,7 +92,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image07 {
+        internal static global::System.Drawing.Bitmap button_blank_red {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("button_blank_red", resourceCulture)));
             }
@@ -102,7 +102,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image08 {
+        internal static global::System.Drawing.Bitmap button_blank_yellow {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("button_blank_yellow", resourceCulture)));
             }
@@ -112,7 +112,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image09 {
+        internal static global::System.Drawing.Bitmap stop {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("stop", resourceCulture)));
             }
@@ -122,7 +122,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image10 {
+        internal static global::System.Drawing.Bitmap database {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database", resourceCulture)));
             }
@@ -132,7 +132,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image11 {
+        internal static global::System.Drawing.Bitmap database_delete {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database_delete", resourceCulture)));
             }
@@ -142,7 +142,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image12 {
+        internal static global::System.Drawing.Bitmap database_edit {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database_edit", resourceCulture)));
             }
@@ -152,7 +152,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image13 {
+        internal static global::System.Drawing.Bitmap database_gear {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database_gear", resourceCulture)));
             }
@@ -162,7 +162,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image14 {
+        internal static global::System.Drawing.Bitmap database_go {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database_go", resourceCulture)));
             }
@@ -172,7 +172,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image15 {
+        internal static global::System.Drawing.Bitmap database_lightning {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database_lightning", resourceCulture)));
             }
@@ -182,7 +182,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image16 {
+        internal static global::System.Drawing.Bitmap database_table {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database_table", resourceCulture)));
             }
@@ -192,7 +192,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image17 {
+        internal static global::System.Drawing.Bitmap database_table_delete {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("database_table_delete", resourceCulture)));
             }
@@ -202,7 +202,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image18 {
+        internal static global::System.Drawing.Bitmap email {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email", resourceCulture)));
             }
@@ -212,7 +212,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image19 {
+        internal static global::System.Drawing.Bitmap email_add {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email_add", resourceCulture)));
             }
@@ -222,7 +222,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image20 {
+        internal static global::System.Drawing.Bitmap email_delete {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email_delete", resourceCulture)));
             }
@@ -232,7 +232,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image21 {
+        internal static global::System.Drawing.Bitmap email_go {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email_go", resourceCulture)));
             }
@@ -242,7 +242,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image22 {
+        internal static global::System.Drawing.Bitmap email_lightning {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email_lightning", resourceCulture)));
             }
@@ -252,7 +252,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image23 {
+        internal static global::System.Drawing.Bitmap email_open {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email_open", resourceCulture)));
             }
@@ -262,7 +262,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image24 {
+        internal static global::System.Drawing.Bitmap email_open_image {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email_open_image", resourceCulture)));
             }
@@ -272,7 +272,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image25 {
+        internal static global::System.Drawing.Bitmap email_send {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("email_send", resourceCulture)));
             }
@@ -282,7 +282,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image26 {
+        internal static global::System.Drawing.Bitmap folder {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("folder", resourceCulture)));
             }
@@ -292,7 +292,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image27 {
+        internal static global::System.Drawing.Bitmap folder_open {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("folder_open", resourceCulture)));
             }
@@ -302,7 +302,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image28 {
+        internal static global::System.Drawing.Bitmap help {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("help", resourceCulture)));
             }
@@ -312,7 +312,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image29 {
+        internal static global::System.Drawing.Bitmap information {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("information", resourceCulture)));
             }
@@ -322,7 +322,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image30 {
+        internal static global::System.Drawing.Bitmap text_box_delete {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("text_box_delete", resourceCulture)));
             }
@@ -332,7 +332,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image31 {
+        internal static global::System.Drawing.Bitmap text_box_empty {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("text_box_empty", resourceCulture)));
             }
@@ -342,7 +342,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image32 {
+        internal static global::System.Drawing.Bitmap user_add {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("user_add", resourceCulture)));
             }
@@ -352,7 +352,7 @@ namespace TabbedMailer.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Drawing.Bitmap Image33 {
+        internal static global::System.Drawing.Bitmap wrench {
             get {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("wrench", resourceCulture)));
             }
