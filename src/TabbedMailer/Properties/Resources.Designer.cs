@@ -43,8 +43,7 @@ namespace TabbedMailer.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Drawing.Bitmap arrow_down_green {
             get {
-                object obj = ResourceManager.GetObject("arrow_down_green", resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("arrow_down_green", resourceCulture)));
             }
         }
         
