@@ -48,7 +48,7 @@ namespace TabbedMailer
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lvwColumnSorter._SortModifier = (ListViewColumnSorter.SortModifiers)((ComboboxItem)comboBox1.SelectedItem).Value;
+            lvwColumnSorter.SortModifier = (ListViewColumnSorter.SortModifiers)((ComboboxItem)comboBox1.SelectedItem).Value;
             listView1.Sort();
         }
 

@@ -20,9 +20,9 @@ namespace TabbedMailer
             ListViewItem itemX = (ListViewItem)x;
             ListViewItem itemY = (ListViewItem)y;
             int result;
-            if (_SortModifier == SortModifiers.SortByImage)
+            if (SortModifier == SortModifiers.SortByImage)
                 result = ImageCompare.Compare(itemX, itemY);
-            else if (_SortModifier == SortModifiers.SortByCheckbox)
+            else if (SortModifier == SortModifiers.SortByCheckbox)
                 result = CheckboxCompare.Compare(itemX, itemY);
             else
                 result = ObjectCompare.Compare(itemX.SubItems[ColumnToSort].Text, itemY.SubItems[ColumnToSort].Text);

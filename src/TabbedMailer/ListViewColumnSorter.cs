@@ -29,11 +29,11 @@ namespace TabbedMailer
 		/// <summary>
 		/// Vlastnosť zaisťujúca definovanie modifieru sortovania
 		/// </summary>
-	    private SortModifiers _SM;
-		public SortModifiers _SortModifier
+	    private SortModifiers _sortModifier;
+		public SortModifiers SortModifier
 		    {
-		    get { return _SM; }
-		    set { _SM = value; }
+		    get { return _sortModifier; }
+		    set { _sortModifier = value; }
 		    }
 
 	    /// <summary>

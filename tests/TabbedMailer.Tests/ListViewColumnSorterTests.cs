@@ -26,7 +26,7 @@ namespace TabbedMailer.Tests
         [Fact]
         public void OrderAndColumnDecideTheResult()
         {
-            ListViewColumnSorter sorter = new ListViewColumnSorter { _SortModifier = ListViewColumnSorter.SortModifiers.SortByText, SortColumn = 1 };
+            ListViewColumnSorter sorter = new ListViewColumnSorter { SortModifier = ListViewColumnSorter.SortModifiers.SortByText, SortColumn = 1 };
             ListViewItem x = Item("b", 0, false, "a"), y = Item("a", 0, false, "b");
 
             sorter.Order = SortOrder.Ascending;
@@ -42,7 +42,7 @@ namespace TabbedMailer.Tests
         [InlineData(ListViewColumnSorter.SortModifiers.SortByCheckbox)]
         public void ImageOrCheckboxComesFirstThenText(ListViewColumnSorter.SortModifiers modifier)
         {
-            ListViewColumnSorter sorter = new ListViewColumnSorter { _SortModifier = modifier, Order = SortOrder.Ascending };
+            ListViewColumnSorter sorter = new ListViewColumnSorter { SortModifier = modifier, Order = SortOrder.Ascending };
 
             Assert.True(sorter.Compare(Item("a", 1, true), Item("b", 0, false)) > 0);
             Assert.True(sorter.Compare(Item("9", 1, true), Item("10", 1, true)) < 0);
