@@ -15,24 +15,24 @@ namespace TabbedMailer
         public Form1()
         {
             InitializeComponent();
-            listView1.ListViewItemSorter = lvwColumnSorter;
+            entryListView.ListViewItemSorter = lvwColumnSorter;
 
-            imageList1.Images.Add("button_blank_blue", Properties.Resources.button_blank_blue);
-            imageList1.Images.Add("button_blank_gold", Properties.Resources.button_blank_gold);
-            imageList1.Images.Add("button_blank_green", Properties.Resources.button_blank_green);
-            imageList1.Images.Add("button_blank_red", Properties.Resources.button_blank_red);
-            imageList1.Images.Add("button_blank_yellow", Properties.Resources.button_blank_yellow);
-            for (int i = 0; i < imageList1.Images.Count; i++)
-                comboBox2.Items.Add(new ComboboxItem { Text = imageList1.Images.Keys[i], Value = i });
-            comboBox2.SelectedIndex = 0;
+            iconImageList.Images.Add("button_blank_blue", Properties.Resources.button_blank_blue);
+            iconImageList.Images.Add("button_blank_gold", Properties.Resources.button_blank_gold);
+            iconImageList.Images.Add("button_blank_green", Properties.Resources.button_blank_green);
+            iconImageList.Images.Add("button_blank_red", Properties.Resources.button_blank_red);
+            iconImageList.Images.Add("button_blank_yellow", Properties.Resources.button_blank_yellow);
+            for (int i = 0; i < iconImageList.Images.Count; i++)
+                iconComboBox.Items.Add(new ComboboxItem { Text = iconImageList.Images.Keys[i], Value = i });
+            iconComboBox.SelectedIndex = 0;
 
-            comboBox1.Items.Add(new ComboboxItem { Text = "By text", Value = ListViewColumnSorter.SortModifiers.SortByText });
-            comboBox1.Items.Add(new ComboboxItem { Text = "By image", Value = ListViewColumnSorter.SortModifiers.SortByImage });
-            comboBox1.Items.Add(new ComboboxItem { Text = "By check box", Value = ListViewColumnSorter.SortModifiers.SortByCheckbox });
-            comboBox1.SelectedIndex = 0;
+            sortModeComboBox.Items.Add(new ComboboxItem { Text = "By text", Value = ListViewColumnSorter.SortModifiers.SortByText });
+            sortModeComboBox.Items.Add(new ComboboxItem { Text = "By image", Value = ListViewColumnSorter.SortModifiers.SortByImage });
+            sortModeComboBox.Items.Add(new ComboboxItem { Text = "By check box", Value = ListViewColumnSorter.SortModifiers.SortByCheckbox });
+            sortModeComboBox.SelectedIndex = 0;
         }
 
-        private void listView1_ColumnClick(object sender, ColumnClickEventArgs e)
+        private void entryListView_ColumnClick(object sender, ColumnClickEventArgs e)
         {
             if (e.Column == lvwColumnSorter.SortColumn)
             {
@@ -43,23 +43,23 @@ namespace TabbedMailer
                 lvwColumnSorter.SortColumn = e.Column;
                 lvwColumnSorter.Order = SortOrder.Ascending;
             }
-            listView1.Sort();
+            entryListView.Sort();
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void sortModeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lvwColumnSorter.SortModifier = (ListViewColumnSorter.SortModifiers)((ComboboxItem)comboBox1.SelectedItem).Value;
-            listView1.Sort();
+            lvwColumnSorter.SortModifier = (ListViewColumnSorter.SortModifiers)((ComboboxItem)sortModeComboBox.SelectedItem).Value;
+            entryListView.Sort();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void addButton_Click(object sender, EventArgs e)
         {
-            if (textBox1.Text.Length == 0)
+            if (entryTextBox.Text.Length == 0)
                 return;
-            ComboboxItem icon = (ComboboxItem)comboBox2.SelectedItem;
-            ListViewItem item = new ListViewItem(textBox1.Text, (int)icon.Value);
+            ComboboxItem icon = (ComboboxItem)iconComboBox.SelectedItem;
+            ListViewItem item = new ListViewItem(entryTextBox.Text, (int)icon.Value);
             item.SubItems.Add(icon.Text);
-            listView1.Items.Add(item);
+            entryListView.Items.Add(item);
         }
     }
 }

@@ -13,11 +13,11 @@ namespace TabbedMailer.Tests
             using (Form1 form = new Form1())
             {
                 form.Show();
-                TextBox text = (TextBox)form.Controls["textBox1"];
-                ComboBox icons = (ComboBox)form.Controls["comboBox2"];
-                ComboBox modes = (ComboBox)form.Controls["comboBox1"];
-                Button add = (Button)form.Controls["button1"];
-                ListView list = (ListView)form.Controls["listView1"];
+                TextBox text = (TextBox)form.Controls["entryTextBox"];
+                ComboBox icons = (ComboBox)form.Controls["iconComboBox"];
+                ComboBox modes = (ComboBox)form.Controls["sortModeComboBox"];
+                Button add = (Button)form.Controls["addButton"];
+                ListView list = (ListView)form.Controls["entryListView"];
                 MethodInfo columnClick = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic);
                 string[] Rows() => list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
 
